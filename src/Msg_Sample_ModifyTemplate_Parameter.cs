@@ -1,6 +1,8 @@
 /*
  * Carries batch-modified samples and the UIDs of tubes whose samples were deleted by unchecking.
  */
+using System.Collections.Generic;
+
 namespace SynoLor
 {
     /// <summary>
@@ -16,11 +18,11 @@ namespace SynoLor
         /// <summary>
         /// Starts as an empty list, so receivers get null only if a caller sets it.
         /// </summary>
-        private System.Collections.Generic.List<string> m_deleteTubeUIDList = new System.Collections.Generic.List<string>();
+        private List<string> m_deleteTubeUIDList = new List<string>();
         /// <summary>
         /// 因为去勾选被删除样本的试管UID集合
         /// </summary>
-        public System.Collections.Generic.List<string> DeleteTubeUIDList
+        public List<string> DeleteTubeUIDList
         {
             get { return m_deleteTubeUIDList; }
             // Stores the given reference, so the list is shared, not copied.
